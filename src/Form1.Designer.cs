@@ -503,6 +503,7 @@ namespace Converter
             // pTop
             // 
             this.pTop.BackgroundImage = global::Converter.Properties.Resources.TopBar;
+            this.pTop.ContextMenuStrip = this.contextMenuStrip2;
             this.pTop.Controls.Add(this.btnServer);
             this.pTop.Controls.Add(this.btnClose);
             this.pTop.Controls.Add(this.btnMin);

@@ -506,7 +506,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".txt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -518,7 +518,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".txt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -530,7 +530,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".txt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -542,7 +542,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".txt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -553,7 +553,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".txt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -564,7 +564,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".txt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -575,7 +575,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".txt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -586,7 +586,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".txt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -597,7 +597,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 4) + ".txt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -619,7 +619,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".xls";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -631,7 +631,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".xls";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -643,7 +643,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".xls";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -655,7 +655,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".xls";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -666,7 +666,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".xls";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -677,7 +677,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 4) + ".xls";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -688,7 +688,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".xls";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -699,7 +699,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".xls";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -722,7 +722,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".pdf";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -734,7 +734,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".pdf";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -746,7 +746,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".pdf";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -757,7 +757,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".pdf";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -768,7 +768,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".pdf";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -779,7 +779,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".pdf";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -790,7 +790,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 4) + ".pdf";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -801,7 +801,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".pdf";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -812,7 +812,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 4) + ".pdf";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -833,7 +833,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 4) + ".doc";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -844,7 +844,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".doc";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -855,7 +855,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".doc";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -866,7 +866,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 4) + ".doc";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -877,7 +877,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".doc";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -888,7 +888,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 4) + ".doc";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -899,7 +899,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".doc";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -910,7 +910,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 4) + ".doc";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -931,7 +931,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".ppt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -942,7 +942,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".ppt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -953,7 +953,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".ppt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -964,7 +964,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".ppt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -975,7 +975,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".ppt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -986,7 +986,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".ppt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -997,7 +997,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".ppt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1008,7 +1008,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 4) + ".ppt";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1030,7 +1030,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".html";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1041,7 +1041,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".html";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1052,7 +1052,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".html";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1063,7 +1063,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".html";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1074,7 +1074,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".html";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1085,7 +1085,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 4) + ".html";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1097,7 +1097,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 6) + ".html";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1109,7 +1109,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    myConvertor3.targetFile = strOutputDir + "\\" + str.Substring(0, str.Length - 5) + ".html";
+                    myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1647,7 +1647,7 @@ namespace Converter
                     setFinish();
                     if (i == excels.Count - 1)
                     {
-                        myConvertor.combineXls(excels[0], excels[i], strOutputDir, "合并xls.pdf");
+                        myConvertor.combineXls(excels[0], excels[i], strOutputDir, "合并xls.xls");
                     }
                     else
                     {

@@ -131,7 +131,7 @@ namespace Converter
                     // All properties and the setLic call must be done before Start. The task reads
                     // this Convertor once it runs, and nothing touches it afterwards.
                     convertorToTxt.sourceFile = strInputFiles[i].ToString();
-                    convertorToTxt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".txt";
+                    convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     // The index into strInputFiles, not a count of started tasks. A skipped file
                     // leaves its index unused.
@@ -147,7 +147,7 @@ namespace Converter
                 {
                     Convertor convertorToTxt = new Convertor();
                     convertorToTxt.sourceFile = strInputFiles[i].ToString();
-                    convertorToTxt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".txt";
+                    convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
                     convertorToTxt.setLic();
@@ -159,7 +159,7 @@ namespace Converter
 
                     Convertor convertorToTxt = new Convertor();
                     convertorToTxt.sourceFile = strInputFiles[i].ToString();
-                    convertorToTxt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".txt";
+                    convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
                     convertorToTxt.setLic();
@@ -170,7 +170,7 @@ namespace Converter
                 {
                     Convertor convertorToTxt = new Convertor();
                     convertorToTxt.sourceFile = strInputFiles[i].ToString();
-                    convertorToTxt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".txt";
+                    convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
                     convertorToTxt.setLic();
@@ -181,7 +181,7 @@ namespace Converter
                 {
                     Convertor convertorToTxt = new Convertor();
                     convertorToTxt.sourceFile = strInputFiles[i].ToString();
-                    convertorToTxt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".txt";
+                    convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
                     convertorToTxt.setLic();
@@ -193,7 +193,7 @@ namespace Converter
 
                     Convertor convertorToTxt = new Convertor();
                     convertorToTxt.sourceFile = strInputFiles[i].ToString();
-                    convertorToTxt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".txt";
+                    convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
                     convertorToTxt.setLic();
@@ -204,7 +204,7 @@ namespace Converter
                 {
                     Convertor convertorToTxt = new Convertor();
                     convertorToTxt.sourceFile = strInputFiles[i].ToString();
-                    convertorToTxt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".txt";
+                    convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
                     convertorToTxt.setLic();
@@ -215,7 +215,7 @@ namespace Converter
                 {
                     Convertor convertorToTxt = new Convertor();
                     convertorToTxt.sourceFile = strInputFiles[i].ToString();
-                    convertorToTxt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".txt";
+                    convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
                     convertorToTxt.setLic();
@@ -226,9 +226,9 @@ namespace Converter
                 {
                     Convertor convertorToTxt = new Convertor();
                     convertorToTxt.sourceFile = strInputFiles[i].ToString();
-                    // Example: "slides.ppt" has length 10, and 10 - 4 = 6 gives "slides", so the
-                    // target is strOutputDir\slides.txt.
-                    convertorToTxt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 4) + ".txt";
+                    // Example: "slides.ppt" gives the name "slides", so the target
+                    // is strOutputDir\slides.txt.
+                    convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
                     convertorToTxt.setLic();
@@ -262,7 +262,7 @@ namespace Converter
 
                     Convertor convertorToxls = new Convertor();
                     convertorToxls.sourceFile = strInputFiles[i].ToString();
-                    convertorToxls.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".xls";
+                    convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
                     convertorToxls.setLic();
@@ -273,7 +273,7 @@ namespace Converter
                 {
                     Convertor convertorToxls = new Convertor();
                     convertorToxls.sourceFile = strInputFiles[i].ToString();
-                    convertorToxls.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".xls";
+                    convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
                     convertorToxls.setLic();
@@ -285,7 +285,7 @@ namespace Converter
 
                     Convertor convertorToxls = new Convertor();
                     convertorToxls.sourceFile = strInputFiles[i].ToString();
-                    convertorToxls.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".xls";
+                    convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
                     convertorToxls.setLic();
@@ -296,7 +296,7 @@ namespace Converter
                 {
                     Convertor convertorToxls = new Convertor();
                     convertorToxls.sourceFile = strInputFiles[i].ToString();
-                    convertorToxls.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".xls";
+                    convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
                     convertorToxls.setLic();
@@ -307,7 +307,7 @@ namespace Converter
                 {
                     Convertor convertorToxls = new Convertor();
                     convertorToxls.sourceFile = strInputFiles[i].ToString();
-                    convertorToxls.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".xls";
+                    convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
                     convertorToxls.setLic();
@@ -318,9 +318,9 @@ namespace Converter
                 {
                     Convertor convertorToxls = new Convertor();
                     convertorToxls.sourceFile = strInputFiles[i].ToString();
-                    // Example: "data.txt" has length 8, and 8 - 4 = 4 gives "data", so the target
+                    // Example: "data.txt" gives the name "data", so the target
                     // is strOutputDir\data.xls.
-                    convertorToxls.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 4) + ".xls";
+                    convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
                     convertorToxls.setLic();
@@ -331,7 +331,7 @@ namespace Converter
                 {
                     Convertor convertorToxls = new Convertor();
                     convertorToxls.sourceFile = strInputFiles[i].ToString();
-                    convertorToxls.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".xls";
+                    convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
                     convertorToxls.setLic();
@@ -342,7 +342,7 @@ namespace Converter
                 {
                     Convertor convertorToxls = new Convertor();
                     convertorToxls.sourceFile = strInputFiles[i].ToString();
-                    convertorToxls.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".xls";
+                    convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
                     convertorToxls.setLic();
@@ -374,7 +374,7 @@ namespace Converter
                 {
                     Convertor convertorToPdf = new Convertor();
                     convertorToPdf.sourceFile = strInputFiles[i].ToString();
-                    convertorToPdf.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".pdf";
+                    convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
                     convertorToPdf.setLic();
@@ -385,7 +385,7 @@ namespace Converter
                 {
                     Convertor convertorToPdf = new Convertor();
                     convertorToPdf.sourceFile = strInputFiles[i].ToString();
-                    convertorToPdf.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".pdf";
+                    convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
                     convertorToPdf.setLic();
@@ -396,7 +396,7 @@ namespace Converter
                 {
                     Convertor convertorToPdf = new Convertor();
                     convertorToPdf.sourceFile = strInputFiles[i].ToString();
-                    convertorToPdf.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".pdf";
+                    convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
                     convertorToPdf.setLic();
@@ -407,7 +407,7 @@ namespace Converter
                 {
                     Convertor convertorToPdf = new Convertor();
                     convertorToPdf.sourceFile = strInputFiles[i].ToString();
-                    convertorToPdf.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".pdf";
+                    convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
                     convertorToPdf.setLic();
@@ -418,7 +418,7 @@ namespace Converter
                 {
                     Convertor convertorToPdf = new Convertor();
                     convertorToPdf.sourceFile = strInputFiles[i].ToString();
-                    convertorToPdf.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".pdf";
+                    convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
                     convertorToPdf.setLic();
@@ -429,7 +429,7 @@ namespace Converter
                 {
                     Convertor convertorToPdf = new Convertor();
                     convertorToPdf.sourceFile = strInputFiles[i].ToString();
-                    convertorToPdf.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".pdf";
+                    convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
                     convertorToPdf.setLic();
@@ -440,9 +440,9 @@ namespace Converter
                 {
                     Convertor convertorToPdf = new Convertor();
                     convertorToPdf.sourceFile = strInputFiles[i].ToString();
-                    // Example: "notes.txt" has length 9, and 9 - 4 = 5 gives "notes", so the
-                    // target is strOutputDir\notes.pdf.
-                    convertorToPdf.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 4) + ".pdf";
+                    // Example: "notes.txt" gives the name "notes", so the target
+                    // is strOutputDir\notes.pdf.
+                    convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
                     convertorToPdf.setLic();
@@ -453,7 +453,7 @@ namespace Converter
                 {
                     Convertor convertorToPdf = new Convertor();
                     convertorToPdf.sourceFile = strInputFiles[i].ToString();
-                    convertorToPdf.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".pdf";
+                    convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
                     convertorToPdf.setLic();
@@ -464,7 +464,7 @@ namespace Converter
                 {
                     Convertor convertorToPdf = new Convertor();
                     convertorToPdf.sourceFile = strInputFiles[i].ToString();
-                    convertorToPdf.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 4) + ".pdf";
+                    convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
                     convertorToPdf.setLic();
@@ -497,9 +497,9 @@ namespace Converter
                 {
                     Convertor convertorToWord = new Convertor();
                     convertorToWord.sourceFile = strInputFiles[i].ToString();
-                    // Example: "Scan.PDF" has length 8, and 8 - 4 = 4 gives "Scan", so the target
+                    // Example: "Scan.PDF" gives the name "Scan", so the target
                     // is strOutputDir\Scan.doc. Every branch in this method writes ".doc".
-                    convertorToWord.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 4) + ".doc";
+                    convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
                     convertorToWord.myLVCount = i;
                     convertorToWord.setLic();
@@ -510,7 +510,7 @@ namespace Converter
                 {
                     Convertor convertorToWord = new Convertor();
                     convertorToWord.sourceFile = strInputFiles[i].ToString();
-                    convertorToWord.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".doc";
+                    convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
                     convertorToWord.myLVCount = i;
                     convertorToWord.setLic();
@@ -521,7 +521,7 @@ namespace Converter
                 {
                     Convertor convertorToWord = new Convertor();
                     convertorToWord.sourceFile = strInputFiles[i].ToString();
-                    convertorToWord.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".doc";
+                    convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
                     convertorToWord.myLVCount = i;
                     convertorToWord.setLic();
@@ -532,7 +532,7 @@ namespace Converter
                 {
                     Convertor convertorToWord = new Convertor();
                     convertorToWord.sourceFile = strInputFiles[i].ToString();
-                    convertorToWord.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 4) + ".doc";
+                    convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
                     convertorToWord.myLVCount = i;
                     convertorToWord.setLic();
@@ -543,7 +543,7 @@ namespace Converter
                 {
                     Convertor convertorToWord = new Convertor();
                     convertorToWord.sourceFile = strInputFiles[i].ToString();
-                    convertorToWord.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".doc";
+                    convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
                     convertorToWord.myLVCount = i;
                     convertorToWord.setLic();
@@ -555,7 +555,7 @@ namespace Converter
                     Convertor convertorToWord = new Convertor();
                     convertorToWord.sourceFile = strInputFiles[i].ToString();
                     // Example: "memo.txt" becomes strOutputDir\memo.doc.
-                    convertorToWord.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 4) + ".doc";
+                    convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
                     convertorToWord.myLVCount = i;
                     convertorToWord.setLic();
@@ -566,7 +566,7 @@ namespace Converter
                 {
                     Convertor convertorToWord = new Convertor();
                     convertorToWord.sourceFile = strInputFiles[i].ToString();
-                    convertorToWord.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".doc";
+                    convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
                     convertorToWord.myLVCount = i;
                     convertorToWord.setLic();
@@ -577,7 +577,7 @@ namespace Converter
                 {
                     Convertor convertorToWord = new Convertor();
                     convertorToWord.sourceFile = strInputFiles[i].ToString();
-                    convertorToWord.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 4) + ".doc";
+                    convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
                     convertorToWord.myLVCount = i;
                     convertorToWord.setLic();
@@ -609,7 +609,7 @@ namespace Converter
                 {
                     Convertor convertorToPpt = new Convertor();
                     convertorToPpt.sourceFile = strInputFiles[i].ToString();
-                    convertorToPpt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".ppt";
+                    convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
                     convertorToPpt.setLic();
@@ -620,7 +620,7 @@ namespace Converter
                 {
                     Convertor convertorToPpt = new Convertor();
                     convertorToPpt.sourceFile = strInputFiles[i].ToString();
-                    convertorToPpt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".ppt";
+                    convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
                     convertorToPpt.setLic();
@@ -631,7 +631,7 @@ namespace Converter
                 {
                     Convertor convertorToPpt = new Convertor();
                     convertorToPpt.sourceFile = strInputFiles[i].ToString();
-                    convertorToPpt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".ppt";
+                    convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
                     convertorToPpt.setLic();
@@ -642,7 +642,7 @@ namespace Converter
                 {
                     Convertor convertorToPpt = new Convertor();
                     convertorToPpt.sourceFile = strInputFiles[i].ToString();
-                    convertorToPpt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".ppt";
+                    convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
                     convertorToPpt.setLic();
@@ -653,7 +653,7 @@ namespace Converter
                 {
                     Convertor convertorToPpt = new Convertor();
                     convertorToPpt.sourceFile = strInputFiles[i].ToString();
-                    convertorToPpt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".ppt";
+                    convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
                     convertorToPpt.setLic();
@@ -664,7 +664,7 @@ namespace Converter
                 {
                     Convertor convertorToPpt = new Convertor();
                     convertorToPpt.sourceFile = strInputFiles[i].ToString();
-                    convertorToPpt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".ppt";
+                    convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
                     convertorToPpt.setLic();
@@ -675,7 +675,7 @@ namespace Converter
                 {
                     Convertor convertorToPpt = new Convertor();
                     convertorToPpt.sourceFile = strInputFiles[i].ToString();
-                    convertorToPpt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".ppt";
+                    convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
                     convertorToPpt.setLic();
@@ -686,9 +686,9 @@ namespace Converter
                 {
                     Convertor convertorToPpt = new Convertor();
                     convertorToPpt.sourceFile = strInputFiles[i].ToString();
-                    // Example: "list.txt" has length 8, and 8 - 4 = 4 gives "list", so the target
+                    // Example: "list.txt" gives the name "list", so the target
                     // is strOutputDir\list.ppt.
-                    convertorToPpt.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 4) + ".ppt";
+                    convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
                     convertorToPpt.setLic();
@@ -722,7 +722,7 @@ namespace Converter
 
                     Convertor convertorToHtml = new Convertor();
                     convertorToHtml.sourceFile = strInputFiles[i].ToString();
-                    convertorToHtml.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".html";
+                    convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
                     convertorToHtml.setLic();
@@ -734,7 +734,7 @@ namespace Converter
 
                     Convertor convertorToHtml = new Convertor();
                     convertorToHtml.sourceFile = strInputFiles[i].ToString();
-                    convertorToHtml.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".html";
+                    convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
                     convertorToHtml.setLic();
@@ -745,7 +745,7 @@ namespace Converter
                 {
                     Convertor convertorToHtml = new Convertor();
                     convertorToHtml.sourceFile = strInputFiles[i].ToString();
-                    convertorToHtml.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".html";
+                    convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
                     convertorToHtml.setLic();
@@ -756,7 +756,7 @@ namespace Converter
                 {
                     Convertor convertorToHtml = new Convertor();
                     convertorToHtml.sourceFile = strInputFiles[i].ToString();
-                    convertorToHtml.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".html";
+                    convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
                     convertorToHtml.setLic();
@@ -767,7 +767,7 @@ namespace Converter
                 {
                     Convertor convertorToHtml = new Convertor();
                     convertorToHtml.sourceFile = strInputFiles[i].ToString();
-                    convertorToHtml.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".html";
+                    convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
                     convertorToHtml.setLic();
@@ -779,7 +779,7 @@ namespace Converter
                     Convertor convertorToHtml = new Convertor();
                     convertorToHtml.sourceFile = strInputFiles[i].ToString();
                     // Example: "read.txt" becomes strOutputDir\read.html.
-                    convertorToHtml.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 4) + ".html";
+                    convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
                     convertorToHtml.setLic();
@@ -790,7 +790,7 @@ namespace Converter
                 {
                     Convertor convertorToHtml = new Convertor();
                     convertorToHtml.sourceFile = strInputFiles[i].ToString();
-                    convertorToHtml.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 6) + ".html";
+                    convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
                     convertorToHtml.setLic();
@@ -801,7 +801,7 @@ namespace Converter
                 {
                     Convertor convertorToHtml = new Convertor();
                     convertorToHtml.sourceFile = strInputFiles[i].ToString();
-                    convertorToHtml.targetFile = strOutputDir + "\\" + strInputFilename.Substring(0, strInputFilename.Length - 5) + ".html";
+                    convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
                     convertorToHtml.setLic();
