@@ -67,7 +67,7 @@ namespace Converter
         /// <summary>Saves one sent file in receive\ and converts it there; a file that fails is left as it came.</summary>
         private void receive(TcpClient client)
         {
-            string line;
+            string line = "";
             try
             {
                 using (client)
@@ -104,7 +104,7 @@ namespace Converter
             }
             catch (Exception ex)
             {
-                line = "接收失败: " + ex.Message;
+                line += "  接收失败: " + ex.Message;
             }
             this.BeginInvoke(new Action(() => lbFiles.Items.Add(line)));
         }

@@ -2,6 +2,7 @@
 // becomes a white image with the page's lines of text drawn on it in a font with Chinese and
 // Latin. Layout, pictures and styles of the page are not drawn.
 using System.Drawing;
+using System.IO;
 using System.Drawing.Imaging;
 
 namespace Aspose.Pdf.Devices
@@ -40,7 +41,10 @@ namespace Aspose.Pdf.Devices
                     g.DrawString(line.Replace("\t", "    "), font, Brushes.Black, 40 * scale, y);
                     y += 17.6f * scale;
                 }
-                bmp.Save(outputFileName, ImageFormat.Jpeg);
+                using (FileStream fs = File.Create(outputFileName))
+                {
+                    bmp.Save(fs, ImageFormat.Jpeg);
+                }
             }
         }
     }

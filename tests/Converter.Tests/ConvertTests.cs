@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Converter;
 using Xunit;
@@ -51,6 +52,17 @@ namespace Converter.Tests
         public void ToExcelKeepsCellsInARealWorkbook()
         {
             Converts((f, l) => f.allConverToXls(l), ".xls", "report.docx", "twopage.pdf", "page.html", "two.txt", "slides.pptx");
+            string outDir = Ui.NewDir();
+            Form1 form = Ui.MainWindow(outDir, Ui.Data("page.html"));
+            form.allConverToXls(new List<string> { Ui.Data("page.html") });
+            Assert.True(Ui.WaitFor(() => Ui.AllDone(form)));
+            using (FileStream fs = File.OpenRead(Path.Combine(outDir, "page.xls")))
+            {
+                NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(fs).GetSheetAt(0);
+                Assert.Contains(Enumerable.Range(0, sheet.LastRowNum + 1).Select(sheet.GetRow),
+                    r => r != null && r.GetCell(0)?.StringCellValue == "甲" && r.GetCell(1)?.StringCellValue == "B1");
+            }
+            form.Close();
         }
 
         [Fact]
@@ -63,6 +75,43 @@ namespace Converter.Tests
         public void ToHtml()
         {
             Converts((f, l) => f.allConvertToHtml(l), ".html", "twopage.pdf", "sheets.xlsx", "report.docx", "two.txt", "slides.pptx");
+        }
+
+        [Fact]
+        public void ToJpgOneImageAPage()
+        {
+            string outDir = Ui.NewDir();
+            string[] inputs = { "twopage.pdf", "report.docx", "slides.pptx", "sheets.xls", "page.html", "two.txt" };
+            Form1 form = Ui.MainWindow(outDir, inputs.Select(Ui.Data).ToArray());
+            form.allConvertToImg(inputs.Select(Ui.Data).ToList());
+            Assert.True(Ui.WaitFor(() => Ui.AllDone(form)));
+            Assert.All(Ui.States(form), s => Assert.Equal("已完成", s));
+            foreach (string input in inputs)
+            {
+                int pages = Convertor.getDocPageCount(Ui.Data(input));
+                string name = Path.GetFileNameWithoutExtension(input);
+                Assert.Equal(Enumerable.Range(1, pages).Select(i => name + "_" + i + ".jpg"),
+                    Directory.GetFiles(outDir, name + "_*.jpg").Select(Path.GetFileName).OrderBy(n => n));
+                using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(Path.Combine(outDir, name + "_1.jpg")))
+                {
+                    Assert.Contains(Enumerable.Range(0, 400).Select(i => image.GetPixel(60 + i / 2, 60 + i % 20)), c => c.R < 100);
+                }
+            }
+            form.Close();
+        }
+
+        /// <summary>The server's entry: myAPI converts with a list that is not shown, and names the output like Form1.</summary>
+        [Fact]
+        public void ServerEntryConvertsLikeTheWindow()
+        {
+            string outDir = Ui.NewDir();
+            new myAPI().ConverterServer(Ui.Data("report.docx"), outDir, "Pdf", "t1");
+            new myAPI().ConverterServer(Ui.Data("twopage.pdf"), outDir, "Txt", "t2");
+            Assert.True(Ui.WaitFor(() => File.Exists(Path.Combine(outDir, "twopage.txt")) && File.Exists(Path.Combine(outDir, "report.pdf"))));
+            Thread.Sleep(500);
+            Ui.HasInOrder(Path.Combine(outDir, "report.pdf"), Ui.Known["report.docx"]);
+            Ui.HasInOrder(Path.Combine(outDir, "twopage.txt"), Ui.Known["twopage.pdf"]);
+            Assert.Throws<ArgumentException>(() => new myAPI().ConverterServer(Ui.Data("two.txt"), outDir, "PDF", "t3"));
         }
 
         [Fact]

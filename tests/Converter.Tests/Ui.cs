@@ -94,6 +94,27 @@ namespace Converter.Tests
             return States(form).All(s => s == "已完成" || s == "转换失败");
         }
 
+        /// <summary>Runs the action while a timer closes each message box it opens; returns their texts.</summary>
+        public static List<string> Dismissing(Action action)
+        {
+            List<string> texts = new List<string>();
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        texts.Add(string.Join(" ", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
         /// <summary>The non-empty lines of a file, read back as the document library reads it.</summary>
         public static List<string> Lines(string file)
         {
