@@ -2026,7 +2026,7 @@ namespace Converter
 
         private void toolStripButton9_Click(object sender, EventArgs e)
         {
-            rbSelectWord.Select(); 
+            rbSelectWord.Checked = true; 
             foreach (ToolStripItem ctr in this.toolStrip1.Items)
             {
                 if (ctr is ToolStripButton && ctr.Name == (sender as ToolStripButton).Name)
@@ -2045,7 +2045,7 @@ namespace Converter
 
         private void toolStripButton8_Click(object sender, EventArgs e)
         {
-            rbSelectPdf.Select();
+            rbSelectPdf.Checked = true;
             foreach (ToolStripItem ctr in this.toolStrip1.Items)
             {
                 if (ctr is ToolStripButton && ctr.Name == (sender as ToolStripButton).Name)
@@ -2063,7 +2063,7 @@ namespace Converter
 
         private void toolStripButton7_Click(object sender, EventArgs e)
         {
-            rbSelectExcel.Select();
+            rbSelectExcel.Checked = true;
 
             foreach (ToolStripItem ctr in this.toolStrip1.Items)
             {
@@ -2082,7 +2082,7 @@ namespace Converter
 
         private void toolStripButton6_Click(object sender, EventArgs e)
         {
-            rbSelectTxt.Select();
+            rbSelectTxt.Checked = true;
             foreach (ToolStripItem ctr in this.toolStrip1.Items)
             {
                 if (ctr is ToolStripButton && ctr.Name == (sender as ToolStripButton).Name)
@@ -2100,7 +2100,7 @@ namespace Converter
 
         private void toolStripButton5_Click(object sender, EventArgs e)
         {
-            rbSelectHtml.Select();
+            rbSelectHtml.Checked = true;
             foreach (ToolStripItem ctr in this.toolStrip1.Items)
             {
                 if (ctr is ToolStripButton && ctr.Name == (sender as ToolStripButton).Name)
@@ -2118,7 +2118,7 @@ namespace Converter
 
         private void toolStripButton4_Click(object sender, EventArgs e)
         {
-            rbSelectPpt.Select();
+            rbSelectPpt.Checked = true;
             foreach (ToolStripItem ctr in this.toolStrip1.Items)
             {
                 if (ctr is ToolStripButton && ctr.Name == (sender as ToolStripButton).Name)
@@ -2136,7 +2136,7 @@ namespace Converter
 
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
-            rbSelectImg.Select();
+            rbSelectImg.Checked = true;
             foreach (ToolStripItem ctr in this.toolStrip1.Items)
             {
                 if (ctr is ToolStripButton && ctr.Name == (sender as ToolStripButton).Name)
@@ -2154,7 +2154,7 @@ namespace Converter
 
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
-            rbSelectOCR.Select();
+            rbSelectOCR.Checked = true;
             foreach (ToolStripItem ctr in this.toolStrip1.Items)
             {
                 if (ctr is ToolStripButton && ctr.Name == (sender as ToolStripButton).Name)
@@ -2213,12 +2213,12 @@ namespace Converter
 
         private void btnZip_Click(object sender, EventArgs e)
         {
-            rbCombine.Select(); 
+            rbCombine.Checked = true; 
         }
 
         private void btnunZip_Click(object sender, EventArgs e)
         {
-            rbSplit.Select(); 
+            rbSplit.Checked = true; 
         }
 
         private void contextMenuStrip2_Opening(object sender, System.ComponentModel.CancelEventArgs e)
@@ -2234,12 +2234,12 @@ namespace Converter
 
         private void tsbZip_Click(object sender, EventArgs e)
         {
-            rbCombine.Select(); 
+            rbCombine.Checked = true; 
         }
 
         private void tsbUnZip_Click(object sender, EventArgs e)
         {
-            rbSplit.Select(); 
+            rbSplit.Checked = true; 
         }
 
         private void pTop_Paint(object sender, PaintEventArgs e)
