@@ -94,6 +94,9 @@ namespace Converter
         public Form1()
         {
             InitializeComponent();
+            // Mono's system renderer paints the transparent toolbar black, hiding its black text.
+            if (Type.GetType("Mono.Runtime") != null)
+                toolStrip1.RenderMode = ToolStripRenderMode.Professional;
         }
         #region "页面布局"
         private spliteMoveType dropdumpType; 
