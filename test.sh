@@ -12,5 +12,8 @@ if [ -n "$need" ]; then
 fi
 dotnet build Converter.sln -nologo -v q
 export MONO_IOMAP=all
+out=$(mktemp)
 xvfb-run -a mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
-  tests/Converter.Tests/bin/Debug/net48/Converter.Tests.dll -noshadow -parallel none
+  tests/Converter.Tests/bin/Debug/net48/Converter.Tests.dll -noshadow -parallel none 2>&1 | tee "$out"
+sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$out" |
+  { read -r total errors failed skipped; echo "$((total - errors - failed - skipped)) passed, $((errors + failed)) failed, $skipped skipped"; }

@@ -7,6 +7,7 @@
 // SaveFormat.Ppt a PPTX package, whatever the file is named (Word, PowerPoint and LibreOffice
 // open them by content). Binary .doc, .ppt and .xls are read for real from their OLE2 streams.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
@@ -187,7 +188,8 @@ namespace Aspose
                     {
                         if (cell.Trim().Length > 0)
                         {
-                            x = pb.AddText(cell, size, new PdfPoint(x, y), font).Last().EndBaseLine.X;
+                            string printable = new string(cell.Select(c => Writable.GetOrAdd(c, ch => CanWrite(pb, font, ch)) ? c : '?').ToArray());
+                            x = pb.AddText(printable, size, new PdfPoint(x, y), font).Last().EndBaseLine.X;
                         }
                         x += size * 4;
                     }
@@ -195,6 +197,22 @@ namespace Aspose
                 }
             }
             return builder.Build();
+        }
+
+        /// <summary>Characters of the text font: one that it lacks is written as '?'.</summary>
+        static readonly ConcurrentDictionary<char, bool> Writable = new ConcurrentDictionary<char, bool>();
+
+        static bool CanWrite(PdfPageBuilder pb, PdfDocumentBuilder.AddedFont font, char c)
+        {
+            try
+            {
+                pb.MeasureText(c.ToString(), 11, new PdfPoint(0, 0), font);
+                return true;
+            }
+            catch (InvalidOperationException)
+            {
+                return false;
+            }
         }
 
         /// <summary>Copies whole pages, as they are, into one new PDF.</summary>
