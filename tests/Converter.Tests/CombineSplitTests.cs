@@ -57,6 +57,8 @@ namespace Converter.Tests
             {
                 Assert.Equal(new[] { "123", "45" }, Split(file, Form1.splitType.copy, 2));
                 Assert.Equal(new[] { "12", "34", "5" }, Split(file, Form1.splitType.pages, 2));
+                long perPage = new FileInfo(Ui.Data(file)).Length / 5;
+                Assert.Equal(new[] { "12", "34", "5" }, Split(file, Form1.splitType.volume, (int)(perPage * 2 / 1024) + 1));
                 Assert.Empty(Split(file, Form1.splitType.copy, 0));
             }
         }
@@ -68,8 +70,6 @@ namespace Converter.Tests
             Assert.Equal(new[] { "12", "34", "5" }, Split("five.pdf", Form1.splitType.copy, 3));
             Assert.Equal(new[] { "1", "2", "3", "4", "5" }, Split("five.pdf", Form1.splitType.copy, 7));
             Assert.Equal(new[] { "12345" }, Split("five.pdf", Form1.splitType.pages, 9));
-            long perPage = new FileInfo(Ui.Data("five.pdf")).Length / 5;
-            Assert.Equal(new[] { "12", "34", "5" }, Split("five.pdf", Form1.splitType.volume, (int)(perPage * 2 / 1024) + 1));
             Assert.Equal(new[] { "1", "2", "3", "4", "5" }, Split("five.pdf", Form1.splitType.volume, 1));
         }
     }
