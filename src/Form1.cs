@@ -118,6 +118,7 @@ namespace Converter
         {
             if (rbSelectWord.Checked == true)
             {
+                rbSelectPanl2Empty();
                 btnStartCvt.Text = "开始转换";
                 toFile = fileType.Word;
                 lbMsg.Text = "转换为Word格式";
@@ -128,6 +129,7 @@ namespace Converter
         {
             if (rbSelectPdf.Checked == true)
             {
+                rbSelectPanl2Empty();
                 btnStartCvt.Text = "开始转换";
                 toFile = fileType.Pdf;
                 lbMsg.Text = "转换为Pdf格式";
@@ -138,6 +140,7 @@ namespace Converter
         {
             if (rbSelectExcel.Checked == true)
             {
+                rbSelectPanl2Empty();
                 btnStartCvt.Text = "开始转换";
                 toFile = fileType.xls;
                 lbMsg.Text = "转换为Excel格式";
@@ -148,6 +151,7 @@ namespace Converter
         {
             if (rbSelectTxt.Checked == true)
             {
+                rbSelectPanl2Empty();
                 btnStartCvt.Text = "开始转换";
                 toFile = fileType.Txt;
                 lbMsg.Text = "转换为TXT格式";
@@ -158,6 +162,7 @@ namespace Converter
         {
             if (rbSelectHtml.Checked == true)
             {
+                rbSelectPanl2Empty();
                 btnStartCvt.Text = "开始转换";
                 toFile = fileType.Html;
                 lbMsg.Text = "转换为Html格式";
@@ -168,6 +173,7 @@ namespace Converter
         {
             if (rbSelectPpt.Checked == true)
             {
+                rbSelectPanl2Empty();
                 btnStartCvt.Text = "开始转换";
                 toFile = fileType.ppt;
                 lbMsg.Text = "转换为PPT格式";
@@ -177,6 +183,7 @@ namespace Converter
         {
             if (rbSelectImg.Checked == true)
             {
+                rbSelectPanl2Empty();
                 btnStartCvt.Text = "开始转换";
                 toFile = fileType.IMG;
                 lbMsg.Text = "转换为JPG格式";                
@@ -188,6 +195,7 @@ namespace Converter
         {
             if (rbSelectOCR.Checked == true)
             {
+                rbSelectPanl2Empty();
                 btnStartCvt.Text = "开始识别";
                 toFile = fileType.OCR;
                 lbMsg.Text = "转换为OCR识别";
@@ -1715,6 +1723,11 @@ namespace Converter
                     }
                 }
                 myConvertor.clearTempDir();
+            }
+            if (pdfs.Count > 1 || words.Count > 1 || excels.Count > 1 || ppts.Count > 1 || htmls.Count > 1 || txts.Count > 1)
+            {
+                myLVCount = 0;
+                setFinish();
             }
         }
 

@@ -26,6 +26,7 @@ namespace Converter.Tests
                 form.myCombineFileType = (Form1.combineFileType)Enum.Parse(typeof(Form1.combineFileType), type[0]);
                 form.allCombine();
                 Ui.HasInOrder(Path.Combine(outDir, type[1]), inputs.SelectMany(i => Ui.Known[i]));
+                Assert.All(Ui.States(form), s => Assert.Equal("已完成", s));
             }
             form.Close();
         }

@@ -34,6 +34,17 @@ namespace Converter.Tests
             Ui.Field<ToolStripButton>(form, "tsbUnZip").PerformClick();
             Assert.Equal("开始分割", Ui.Field<Button>(form, "btnStartCvt").Text);
             Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is FormSplit);
+            // 合 并 or 分 页 chosen again after a format opens its dialog again and takes over from the format.
+            foreach (string[] way in new[] { new[] { "tsbZip", "toolStripButton9" }, new[] { "tsbUnZip", "toolStripButton8" } })
+            {
+                Func<int> dialogs = () => Application.OpenForms.Cast<Form>().Count(f => f is CombineFileType || f is FormSplit);
+                Ui.Field<ToolStripButton>(form, way[0]).PerformClick();
+                Ui.Field<ToolStripButton>(form, way[1]).PerformClick();
+                int before = dialogs();
+                Ui.Field<ToolStripButton>(form, way[0]).PerformClick();
+                Assert.Equal(before + 1, dialogs());
+                Assert.Equal(way[0] == "tsbZip" ? "Combine" : "Split", Ui.Field<object>(form, "toFile").ToString());
+            }
             form.Close();
         }
 
