@@ -80,16 +80,16 @@ namespace Aspose
         }
 
         /// <summary>Cuts lines with no pages of their own into pages of LinesPerPage.</summary>
-        public static List<List<string>> Paginate(List<string> lines)
+        public static List<List<T>> Paginate<T>(List<T> lines)
         {
-            List<List<string>> pages = new List<List<string>>();
+            List<List<T>> pages = new List<List<T>>();
             for (int i = 0; i < lines.Count; i += LinesPerPage)
             {
                 pages.Add(lines.GetRange(i, Math.Min(LinesPerPage, lines.Count - i)));
             }
             if (pages.Count == 0)
             {
-                pages.Add(new List<string>());
+                pages.Add(new List<T>());
             }
             return pages;
         }
@@ -171,32 +171,89 @@ namespace Aspose
             return lines;
         }
 
-        /// <summary>A4 pages of text in a TrueType font with Chinese and Latin; a tab leaves a wide gap.</summary>
+        /// <summary>A4 pages of text in a TrueType font with Chinese and Latin; a tab leaves a wide gap, and a line wider than the page goes on below.</summary>
         static byte[] BuildPdf(List<List<string>> pages)
         {
             PdfDocumentBuilder builder = new PdfDocumentBuilder();
             PdfDocumentBuilder.AddedFont font = builder.AddTrueTypeFont(File.ReadAllBytes(FontPath));
-            const double size = 11;
-            foreach (List<string> page in pages.SelectMany(p => Paginate(p)))
+            PdfPageBuilder pb = builder.AddPage(PageSize.A4);
+            List<List<List<Piece>>> laid = pages.SelectMany(p => Paginate(p.SelectMany(line => Wrap(pb, font, line)).ToList())).ToList();
+            for (int i = 0; i < laid.Count; i++)
             {
-                PdfPageBuilder pb = builder.AddPage(PageSize.A4);
-                double y = 800;
-                foreach (string line in page)
+                if (i > 0)
                 {
-                    double x = 40;
-                    foreach (string cell in line.Split('\t'))
+                    pb = builder.AddPage(PageSize.A4);
+                }
+                double y = 800;
+                foreach (List<Piece> row in laid[i])
+                {
+                    foreach (Piece piece in row)
                     {
-                        if (cell.Trim().Length > 0)
-                        {
-                            string printable = new string(cell.Select(c => Writable.GetOrAdd(c, ch => CanWrite(pb, font, ch)) ? c : '?').ToArray());
-                            x = pb.AddText(printable, size, new PdfPoint(x, y), font).Last().EndBaseLine.X;
-                        }
-                        x += size * 4;
+                        pb.AddText(piece.Text, TextSize, new PdfPoint(piece.X, y), font);
                     }
-                    y -= size * 1.6;
+                    y -= TextSize * 1.6;
                 }
             }
             return builder.Build();
+        }
+
+        const double TextSize = 11, Left = 40, Right = 555;
+
+        /// <summary>Text placed at a distance from the page's left edge.</summary>
+        struct Piece
+        {
+            public double X;
+            public string Text;
+        }
+
+        /// <summary>
+        /// A line laid out between the margins, as rows of pieces: a cell follows the one before it
+        /// after a wide gap, and text that does not fit goes on in the next row, Latin text broken
+        /// at a space where it can be, Chinese text between any two characters.
+        /// </summary>
+        static List<List<Piece>> Wrap(PdfPageBuilder pb, PdfDocumentBuilder.AddedFont font, string line)
+        {
+            List<List<Piece>> rows = new List<List<Piece>> { new List<Piece>() };
+            double x = Left;
+            foreach (string cell in line.Split('\t'))
+            {
+                string text = cell.Trim().Length > 0 ? new string(cell.Select(c => Writable.GetOrAdd(c, ch => CanWrite(pb, font, ch)) ? c : '?').ToArray()) : "";
+                while (text.Length > 0)
+                {
+                    IReadOnlyList<Letter> letters = pb.MeasureText(text, TextSize, new PdfPoint(x, 0), font);
+                    int fit = 0;
+                    while (fit < text.Length && letters[fit].EndBaseLine.X <= Right)
+                    {
+                        fit++;
+                    }
+                    int cut = fit;
+                    while (cut > 0 && cut < text.Length && text[cut - 1] != ' ' && text[cut] != ' ' && text[cut - 1] < 0x2E80 && text[cut] < 0x2E80)
+                    {
+                        cut--;
+                    }
+                    if (cut == 0 && x == Left)
+                    {
+                        cut = Math.Max(fit, 1);
+                    }
+                    if (cut > 0)
+                    {
+                        string head = text.Substring(0, cut).TrimEnd();
+                        if (head.Length > 0)
+                        {
+                            rows[rows.Count - 1].Add(new Piece { X = x, Text = head });
+                        }
+                        x = letters[cut - 1].EndBaseLine.X;
+                        text = text.Substring(cut).TrimStart();
+                    }
+                    if (text.Length > 0)
+                    {
+                        rows.Add(new List<Piece>());
+                        x = Left;
+                    }
+                }
+                x += TextSize * 4;
+            }
+            return rows;
         }
 
         /// <summary>Characters of the text font: one that it lacks is written as '?'.</summary>

@@ -46,6 +46,23 @@ namespace Converter.Tests
         public void ToPdf()
         {
             Converts((f, l) => f.allConvertToPdf(l), ".pdf", "report.doc", "sheets.xlsx", "page.html", "two.txt", "slides.ppt");
+
+            // A paragraph wider than the page goes on in the lines below it, every letter inside the page.
+            string outDir = Ui.NewDir(), file = Path.Combine(Ui.NewDir(), "long.txt");
+            string paragraph = string.Concat(Enumerable.Repeat("这是一段很长的中文段落，", 8)) + string.Concat(Enumerable.Repeat("The quick brown fox jumps over the lazy dog. ", 4));
+            File.WriteAllText(file, paragraph);
+            Form1 form = Ui.MainWindow(outDir, file);
+            form.allConvertToPdf(new List<string> { file });
+            Assert.True(Ui.WaitFor(() => Ui.AllDone(form)));
+            using (UglyToad.PdfPig.PdfDocument pdf = UglyToad.PdfPig.PdfDocument.Open(Path.Combine(outDir, "long.pdf")))
+            {
+                UglyToad.PdfPig.Content.Page page = pdf.GetPage(1);
+                Assert.All(page.Letters, l => Assert.InRange(l.EndBaseLine.X, 0, page.Width));
+            }
+            List<string> lines = Ui.Lines(Path.Combine(outDir, "long.pdf"));
+            Assert.True(lines.Count > 2);
+            Assert.Equal(paragraph.Replace(" ", ""), string.Concat(lines).Replace(" ", ""));
+            form.Close();
         }
 
         [Fact]
