@@ -26,10 +26,14 @@ namespace Aspose.Pdf.Devices
             this.resolution = resolution;
         }
 
-        /// <summary>Writes the page as an A4 JPEG at the device's resolution.</summary>
+        /// <summary>Text drawing under Mono (libgdiplus with Pango) corrupts memory when two threads draw at once.</summary>
+        static readonly object Drawing = new object();
+
+        /// <summary>Writes the page as an A4 JPEG at the device's resolution, one page at a time.</summary>
         public void Process(Page page, string outputFileName)
         {
             float scale = resolution.X / 72f;
+            lock (Drawing)
             using (Bitmap bmp = new Bitmap((int)(595 * scale), (int)(842 * scale)))
             using (Graphics g = Graphics.FromImage(bmp))
             using (Font font = new Font("WenQuanYi Micro Hei", 11 * scale, GraphicsUnit.Pixel))
