@@ -33,7 +33,6 @@ namespace Converter.Tests
         [Fact]
         public void OcrShowsTheTextOfEachImage()
         {
-            Process.Start(Path.Combine(BinDir, "tesseract-ocr-setup-4.00.00dev.exe")).WaitForExit();
             string dir = Ui.NewDir();
             Form1 form = Ui.MainWindow(dir, Image(dir, "a.jpg", "Hello World 你好世界"), Image(dir, "b.jpg", "Second Image 第二"));
             Ui.Field<ToolStripButton>(form, "toolStripButton2").PerformClick();

@@ -29,6 +29,15 @@ namespace Converter.Tests
             { "slides.pptx", new[] { "幻灯片一 Slide one", "Point A 要点", "幻灯片二 Slide two" } },
         };
 
+        /// <summary>
+        /// The OCR plug-in is installed before any window reads its key, as on a machine where the program
+        /// is started after the install: Mono keeps a key it has read for the rest of the process.
+        /// </summary>
+        static Ui()
+        {
+            System.Diagnostics.Process.Start(Path.Combine(Path.GetDirectoryName(DataDir), "tesseract-ocr-setup-4.00.00dev.exe")).WaitForExit();
+        }
+
         public static string Data(string name)
         {
             return Path.Combine(DataDir, name);
