@@ -215,6 +215,7 @@ namespace Converter
         {
             if (rbCombine.Checked == true)
             {
+                rbSelectPanl1Empty();
                 //打开合并的窗体
                 CombineFileType frmCombine = new CombineFileType(this);
                 frmCombine.TopMost = true;
@@ -228,6 +229,7 @@ namespace Converter
         {
             if (rbSplit.Checked == true)
             {
+                rbSelectPanl1Empty();
                 btnStartCvt.Text = "开始分割";
                 toFile = fileType.Split;
                 FormSplit frmSplit = new FormSplit(this);
@@ -1852,6 +1854,14 @@ namespace Converter
                     break;
                 case fileType.IMG:
                     rbSelectImg.Checked = false;
+                    toFile = fileType.unselect;
+                    break;
+                case fileType.xls:
+                    rbSelectExcel.Checked = false;
+                    toFile = fileType.unselect;
+                    break;
+                case fileType.OCR:
+                    rbSelectOCR.Checked = false;
                     toFile = fileType.unselect;
                     break;
                 case fileType.Combine:

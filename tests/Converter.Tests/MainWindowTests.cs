@@ -45,6 +45,14 @@ namespace Converter.Tests
                 Assert.Equal(before + 1, dialogs());
                 Assert.Equal(way[0] == "tsbZip" ? "Combine" : "Split", Ui.Field<object>(form, "toFile").ToString());
             }
+            // The same format chosen again after 合 并 or 分 页 takes over from them.
+            foreach (string[] way in new[] { new[] { "toolStripButton9", "tsbZip", "Word" }, new[] { "toolStripButton2", "tsbUnZip", "OCR" } })
+            {
+                Ui.Field<ToolStripButton>(form, way[0]).PerformClick();
+                Ui.Field<ToolStripButton>(form, way[1]).PerformClick();
+                Ui.Field<ToolStripButton>(form, way[0]).PerformClick();
+                Assert.Equal(way[2], Ui.Field<object>(form, "toFile").ToString());
+            }
             form.Close();
         }
 
