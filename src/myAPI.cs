@@ -1288,8 +1288,8 @@ namespace Converter
         }
 
         /// <summary>
-        /// Returns false only when neither registry key exists. Once a key is found it returns
-        /// true, whether or not TESSDATA_PREFIX already held a value.
+        /// Returns false when neither registry key exists or the key has no path value. Otherwise
+        /// it returns true, whether or not TESSDATA_PREFIX already held a value.
         /// </summary>
         public static bool CheckOCR()
         {
@@ -1308,7 +1308,7 @@ namespace Converter
             {
                 return false;
             }
-            string path = OCR.GetValue("path").ToString();
+            string path = OCR.GetValue("path") as string;
 
             if (path == null)
             {

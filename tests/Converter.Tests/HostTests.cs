@@ -33,6 +33,20 @@ namespace Converter.Tests
         [Fact]
         public void OcrShowsTheTextOfEachImage()
         {
+            // An install that left the key without its path value means OCR is not there.
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"software\tesseract-ocr", true))
+            {
+                object path = key.GetValue("path");
+                key.DeleteValue("path");
+                try
+                {
+                    Assert.False(myAPI.CheckOCR());
+                }
+                finally
+                {
+                    key.SetValue("path", path);
+                }
+            }
             string dir = Ui.NewDir();
             Form1 form = Ui.MainWindow(dir, Image(dir, "a.jpg", "Hello World 你好世界"), Image(dir, "b.jpg", "Second Image 第二"));
             Ui.Field<ToolStripButton>(form, "toolStripButton2").PerformClick();
