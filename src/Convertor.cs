@@ -20,7 +20,7 @@ namespace Converter
         public string sourceFile;
         public string targetFile;
         /// <summary>Where the *ToImg methods write name_1.jpg, name_2.jpg, ...</summary>
-        public static string OutPutDir;
+        public string OutPutDir;
         public string tempDir = Application.StartupPath + "\\temp";
         private ListView myLv;
         private int lvCount;

@@ -1143,7 +1143,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1154,7 +1154,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1165,7 +1165,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1176,7 +1176,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1187,7 +1187,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1198,7 +1198,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1209,7 +1209,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1220,7 +1220,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1231,7 +1231,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1242,7 +1242,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1253,7 +1253,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();
@@ -1264,7 +1264,7 @@ namespace Converter
                 {
                     Convertor myConvertor3 = new Convertor();
                     myConvertor3.sourceFile = strInputFiles[j].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
                     myConvertor3.setLic();

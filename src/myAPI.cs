@@ -826,7 +826,7 @@ namespace Converter
         {
 
             // Unlike the other batch methods, this path sets no targetFile. The Convertor receives
-            // only the source file and the shared output directory.
+            // only the source file and the output directory.
             for (int i = 0; i < strInputFiles.Count; i++)
             {
 
@@ -835,13 +835,10 @@ namespace Converter
 
                 if (strInputFilename.LastIndexOf(".pdf") != -1)
                 {
-                    // Source and index are per file, but the output directory below is not.
+                    // Source, index and output directory are per file.
                     Convertor convertorToImg = new Convertor();
                     convertorToImg.sourceFile = strInputFiles[i].ToString();
-                    // OutPutDir is static, so one value is shared by every Convertor, including
-                    // tasks still running from earlier calls. Whatever value was assigned last is
-                    // the one a running task sees.
-                    Convertor.OutPutDir = strOutputDir;
+                    convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
                     convertorToImg.setLic();
@@ -853,7 +850,7 @@ namespace Converter
 
                     Convertor convertorToImg = new Convertor();
                     convertorToImg.sourceFile = strInputFiles[i].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
                     convertorToImg.setLic();
@@ -865,7 +862,7 @@ namespace Converter
 
                     Convertor convertorToImg = new Convertor();
                     convertorToImg.sourceFile = strInputFiles[i].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
                     convertorToImg.setLic();
@@ -877,7 +874,7 @@ namespace Converter
 
                     Convertor convertorToImg = new Convertor();
                     convertorToImg.sourceFile = strInputFiles[i].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
                     convertorToImg.setLic();
@@ -889,7 +886,7 @@ namespace Converter
 
                     Convertor convertorToImg = new Convertor();
                     convertorToImg.sourceFile = strInputFiles[i].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
                     convertorToImg.setLic();
@@ -900,7 +897,7 @@ namespace Converter
                 {
                     Convertor convertorToImg = new Convertor();
                     convertorToImg.sourceFile = strInputFiles[i].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
                     convertorToImg.setLic();
@@ -911,7 +908,7 @@ namespace Converter
                 {
                     Convertor convertorToImg = new Convertor();
                     convertorToImg.sourceFile = strInputFiles[i].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
                     convertorToImg.setLic();
@@ -922,7 +919,7 @@ namespace Converter
                 {
                     Convertor convertorToImg = new Convertor();
                     convertorToImg.sourceFile = strInputFiles[i].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
                     convertorToImg.setLic();
@@ -933,7 +930,7 @@ namespace Converter
                 {
                     Convertor convertorToImg = new Convertor();
                     convertorToImg.sourceFile = strInputFiles[i].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
                     convertorToImg.setLic();
@@ -944,7 +941,7 @@ namespace Converter
                 {
                     Convertor convertorToImg = new Convertor();
                     convertorToImg.sourceFile = strInputFiles[i].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
                     convertorToImg.setLic();
@@ -955,7 +952,7 @@ namespace Converter
                 {
                     Convertor convertorToImg = new Convertor();
                     convertorToImg.sourceFile = strInputFiles[i].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
                     convertorToImg.setLic();
@@ -966,7 +963,7 @@ namespace Converter
                 {
                     Convertor convertorToImg = new Convertor();
                     convertorToImg.sourceFile = strInputFiles[i].ToString();
-                    Convertor.OutPutDir = strOutputDir;
+                    convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
                     convertorToImg.setLic();

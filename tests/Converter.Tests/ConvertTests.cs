@@ -129,6 +129,12 @@ namespace Converter.Tests
             Ui.HasInOrder(Path.Combine(outDir, "report.pdf"), Ui.Known["report.docx"]);
             Ui.HasInOrder(Path.Combine(outDir, "twopage.txt"), Ui.Known["twopage.pdf"]);
             Assert.Throws<ArgumentException>(() => new myAPI().ConverterServer(Ui.Data("two.txt"), outDir, "PDF", "t3"));
+
+            // Two image conversions at once, each into its own folder.
+            string imgDir = Ui.NewDir();
+            new myAPI().ConverterServer(Ui.Data("two.txt"), imgDir, "IMG", "t4");
+            new myAPI().ConverterServer(Ui.Data("page.html"), outDir, "IMG", "t5");
+            Assert.True(Ui.WaitFor(() => File.Exists(Path.Combine(imgDir, "two_2.jpg")) && File.Exists(Path.Combine(outDir, "page_1.jpg")), 30));
         }
 
         [Fact]
