@@ -1152,7 +1152,7 @@ namespace Converter
 
             if (System.IO.File.Exists(localfile))
             {
-                fs = File.Create(localfile);
+                fs = File.OpenWrite(localfile);
                 startPos = fs.Length;
                 if (startPos >= p1)
                 {
@@ -1167,6 +1167,7 @@ namespace Converter
                 fs = new FileStream(localfile, System.IO.FileMode.Create);
                 startPos = 0;
             }
+            System.IO.Stream sock = null;
             try
             {
                 System.Net.HttpWebRequest httprequest = (System.Net.HttpWebRequest)WebRequest.Create(url);
@@ -1176,7 +1177,7 @@ namespace Converter
                     httprequest.AddRange((int)startPos); //设置Range值
 
                 //向服务器请求,获得服务器的回应数据流 
-                System.IO.Stream sock = httprequest.GetResponse().GetResponseStream();
+                sock = httprequest.GetResponse().GetResponseStream();
 
                 // The body is copied in 512-byte chunks until Read returns 0, which marks the end
                 // of the stream.
@@ -1200,8 +1201,11 @@ namespace Converter
             }
             catch (Exception)
             {
-                // Only the local file is closed on failure. Bytes already written stay in it.
+                // The local file and the response are closed on failure. Bytes already written
+                // stay in the file.
                 fs.Close();
+                if (sock != null)
+                    sock.Close();
                 flag = false;
             }
             return flag;
@@ -1605,20 +1609,22 @@ namespace Converter
 
             // FileStream(path, FileMode.Open) asks for read-write access, so a read-only file or
             // one locked for writing throws here.
-            FileStream fileReader = new FileStream(filename, FileMode.Open);
-            // The loop stops once the bytes sent reach the file length. Example: if BufferSize
-            // were 4096, a 10000-byte file goes out as 4096, 4096 and 1808 bytes.
-            while (pageCount < fileReader.Length)
+            using (FileStream fileReader = new FileStream(filename, FileMode.Open))
             {
-                byte[] sendBytes = new byte[myHelper.BufferSize];
-                messageByteCount = fileReader.Read(sendBytes, 0, sendBytes.Length);
-                // Only the bytes actually read are written, not the full buffer. bw is neither
-                // flushed nor closed here, because the caller owns it.
-                bw.Write(sendBytes, 0, messageByteCount);
-                pageCount += messageByteCount;
+                // The loop stops once the bytes sent reach the file length. Example: if BufferSize
+                // were 4096, a 10000-byte file goes out as 4096, 4096 and 1808 bytes.
+                while (pageCount < fileReader.Length)
+                {
+                    byte[] sendBytes = new byte[myHelper.BufferSize];
+                    messageByteCount = fileReader.Read(sendBytes, 0, sendBytes.Length);
+                    // Only the bytes actually read are written, not the full buffer. bw is neither
+                    // flushed nor closed here, because the caller owns it.
+                    bw.Write(sendBytes, 0, messageByteCount);
+                    pageCount += messageByteCount;
+                }
+                fileReader.Flush();
+                fileReader.Close();
             }
-            fileReader.Flush();
-            fileReader.Close();
 
         }
 
