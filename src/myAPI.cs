@@ -1623,7 +1623,6 @@ namespace Converter
                     pageCount += messageByteCount;
                 }
                 fileReader.Flush();
-                fileReader.Close();
             }
 
         }
