@@ -33,6 +33,7 @@ namespace Converter.Tests
         [Fact]
         public void OcrShowsTheTextOfEachImage()
         {
+            string dir = Ui.NewDir();
             // An install that left the key without its path value means OCR is not there.
             using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"software\tesseract-ocr", true))
             {
@@ -47,7 +48,6 @@ namespace Converter.Tests
                     key.SetValue("path", path);
                 }
             }
-            string dir = Ui.NewDir();
             Form1 form = Ui.MainWindow(dir, Image(dir, "a.jpg", "Hello World 你好世界"), Image(dir, "b.jpg", "Second Image 第二"));
             Ui.Field<ToolStripButton>(form, "toolStripButton2").PerformClick();
             Assert.Empty(Ui.Dismissing(() => Ui.Call(form, "btnStartCvt_Click", null, EventArgs.Empty)));
