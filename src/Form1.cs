@@ -394,7 +394,7 @@ namespace Converter
                         allConvertToPdf(strInputFiles);
                         break;
                     case fileType.xls:
-                        allConverToXls(strInputFiles);
+                        allConvertToXls(strInputFiles);
                         break;
                     case fileType.Txt:
                         allConvertToTxt(strInputFiles);
@@ -622,7 +622,7 @@ namespace Converter
 
         }
         //转换为Excel
-        public void allConverToXls(List<string> strInputFiles)
+        public void allConvertToXls(List<string> strInputFiles)
         {
 
             for (int j = 0; j < strInputFiles.Count; j++)

@@ -87,7 +87,7 @@ namespace Converter
                     this.allConvertToPdf(fromFiles);
                     break;
                 case fileType.xls:
-                    this.allConverToXls(fromFiles);
+                    this.allConvertToXls(fromFiles);
                     break;
                 case fileType.Txt:
                     allConvertToTxt(fromFiles);
@@ -251,7 +251,7 @@ namespace Converter
         /// 全部文件转换为Xls
         /// </summary>
         /// <param name="strInputFiles">待转换文件名称</param>
-        public void allConverToXls(List<string> strInputFiles)
+        public void allConvertToXls(List<string> strInputFiles)
         {
             for (int i = 0; i < strInputFiles.Count; i++)
             {

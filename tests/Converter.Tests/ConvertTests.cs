@@ -68,10 +68,10 @@ namespace Converter.Tests
         [Fact]
         public void ToExcelKeepsCellsInARealWorkbook()
         {
-            Converts((f, l) => f.allConverToXls(l), ".xls", "report.docx", "twopage.pdf", "page.html", "two.txt", "slides.pptx");
+            Converts((f, l) => f.allConvertToXls(l), ".xls", "report.docx", "twopage.pdf", "page.html", "two.txt", "slides.pptx");
             string outDir = Ui.NewDir();
             Form1 form = Ui.MainWindow(outDir, Ui.Data("page.html"));
-            form.allConverToXls(new List<string> { Ui.Data("page.html") });
+            form.allConvertToXls(new List<string> { Ui.Data("page.html") });
             Assert.True(Ui.WaitFor(() => Ui.AllDone(form)));
             using (FileStream fs = File.OpenRead(Path.Combine(outDir, "page.xls")))
             {
