@@ -99,7 +99,7 @@ namespace Converter
                 toolStrip1.RenderMode = ToolStripRenderMode.Professional;
         }
         #region "页面布局"
-        private spliteMoveType dropdumpType; 
+        private spliteMoveType moveDirection; 
          #endregion
         //文件类型
         private fileType toFile;
@@ -1788,20 +1788,20 @@ namespace Converter
         private void BtnCvtOption_Click(object sender, EventArgs e)
         {
             rbSelectPanl1Empty();
-            dropdumpType = spliteMoveType.toOption;
+            moveDirection = spliteMoveType.toOption;
             timerCtrMove.Start();
         }
         //转换格式按钮
         private void btnCvtFormat_Click(object sender, EventArgs e)
         {
             rbSelectPanl2Empty();
-            dropdumpType = spliteMoveType.toFormat;
+            moveDirection = spliteMoveType.toFormat;
             timerCtrMove.Start();
         }
 
         private void timerCtrMove_Tick(object sender, EventArgs e)
         {
-            switch (dropdumpType)
+            switch (moveDirection)
             {
                 case spliteMoveType.toFormat:
                     if (splitContainer1.SplitterDistance < 300)

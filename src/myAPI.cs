@@ -1007,20 +1007,20 @@ namespace Converter
             try
             {
                 System.Net.NetworkInformation.Ping objPingSender = new System.Net.NetworkInformation.Ping();
-                System.Net.NetworkInformation.PingOptions objPinOptions = new System.Net.NetworkInformation.PingOptions();
+                System.Net.NetworkInformation.PingOptions objPingOptions = new System.Net.NetworkInformation.PingOptions();
                 // With DontFragment set, a reply that would need fragmenting counts as a failure.
                 // With the empty payload below, that does not arise.
-                objPinOptions.DontFragment = true;
+                objPingOptions.DontFragment = true;
                 string data = "";
                 // The payload is zero bytes, so only the echo header travels.
                 byte[] buffer = System.Text.Encoding.UTF8.GetBytes(data);
                 // At 120 ms a host that answers slowly is reported as unreachable. Raise this
                 // value if distant hosts must count as reachable.
                 int intTimeout = 120; // Timeout 时间，单位：毫秒
-                System.Net.NetworkInformation.PingReply objPinRreply = objPingSender.Send(strIpOrDName, intTimeout, buffer, objPinOptions);
+                System.Net.NetworkInformation.PingReply objPingReply = objPingSender.Send(strIpOrDName, intTimeout, buffer, objPingOptions);
                 // The string "Success" is the name of IPStatus.Success. Every other status gives
                 // false.
-                string strInfo = objPinRreply.Status.ToString();
+                string strInfo = objPingReply.Status.ToString();
                 if (strInfo == "Success")
                 {
                     return true;
