@@ -514,11 +514,11 @@ namespace Converter
         {
             for (int j = 0; j < strInputFiles.Count; j++)
             {
-                String str = Path.GetFileName(strInputFiles[j].ToString());
+                String str = Path.GetFileName(strInputFiles[j]);
                 if (str.LastIndexOf(".doc") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -530,7 +530,7 @@ namespace Converter
                 else if (str.LastIndexOf(".docx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -542,7 +542,7 @@ namespace Converter
                 else if (str.LastIndexOf(".pdf") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -554,7 +554,7 @@ namespace Converter
                 else if (str.LastIndexOf(".htm") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -565,7 +565,7 @@ namespace Converter
                 else if (str.LastIndexOf(".html") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -576,7 +576,7 @@ namespace Converter
                 else if (str.LastIndexOf(".xls") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -587,7 +587,7 @@ namespace Converter
                 else if (str.LastIndexOf(".xlsx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -598,7 +598,7 @@ namespace Converter
                 else if (str.LastIndexOf(".pptx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -609,7 +609,7 @@ namespace Converter
                 else if (str.LastIndexOf(".ppt") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".txt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -627,11 +627,11 @@ namespace Converter
 
             for (int j = 0; j < strInputFiles.Count; j++)
             {
-                String str = Path.GetFileName(strInputFiles[j].ToString());
+                String str = Path.GetFileName(strInputFiles[j]);
                 if (str.LastIndexOf(".doc") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -643,7 +643,7 @@ namespace Converter
                 else if (str.LastIndexOf(".docx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -655,7 +655,7 @@ namespace Converter
                 else if (str.LastIndexOf(".pdf") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -667,7 +667,7 @@ namespace Converter
                 else if (str.LastIndexOf(".htm") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -678,7 +678,7 @@ namespace Converter
                 else if (str.LastIndexOf(".html") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -689,7 +689,7 @@ namespace Converter
                 else if (str.LastIndexOf(".txt") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -700,7 +700,7 @@ namespace Converter
                 else if (str.LastIndexOf(".pptx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -711,7 +711,7 @@ namespace Converter
                 else if (str.LastIndexOf(".ppt") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".xls";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -730,11 +730,11 @@ namespace Converter
 
             for (int j = 0; j < strInputFiles.Count; j++)
             {
-                String str = Path.GetFileName(strInputFiles[j].ToString());
+                String str = Path.GetFileName(strInputFiles[j]);
                 if (str.LastIndexOf(".doc") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -746,7 +746,7 @@ namespace Converter
                 else if (str.LastIndexOf(".docx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -758,7 +758,7 @@ namespace Converter
                 else if (str.LastIndexOf(".xls") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -769,7 +769,7 @@ namespace Converter
                 else if (str.LastIndexOf(".xlsx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -780,7 +780,7 @@ namespace Converter
                 else if (str.LastIndexOf(".htm") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -791,7 +791,7 @@ namespace Converter
                 else if (str.LastIndexOf(".html") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -802,7 +802,7 @@ namespace Converter
                 else if (str.LastIndexOf(".txt") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -813,7 +813,7 @@ namespace Converter
                 else if (str.LastIndexOf(".pptx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -824,7 +824,7 @@ namespace Converter
                 else if (str.LastIndexOf(".ppt") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".pdf";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -841,11 +841,11 @@ namespace Converter
 
             for (int j = 0; j < strInputFiles.Count; j++)
             {
-                String str = Path.GetFileName(strInputFiles[j].ToString());
+                String str = Path.GetFileName(strInputFiles[j]);
                 if (str.LastIndexOf(".pdf") != -1 | str.LastIndexOf(".PDF") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -856,7 +856,7 @@ namespace Converter
                 else if (str.LastIndexOf(".xls") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -867,7 +867,7 @@ namespace Converter
                 else if (str.LastIndexOf(".xlsx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -878,7 +878,7 @@ namespace Converter
                 else if (str.LastIndexOf(".htm") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -889,7 +889,7 @@ namespace Converter
                 else if (str.LastIndexOf(".html") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -900,7 +900,7 @@ namespace Converter
                 else if (str.LastIndexOf(".txt") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -911,7 +911,7 @@ namespace Converter
                 else if (str.LastIndexOf(".pptx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -922,7 +922,7 @@ namespace Converter
                 else if (str.LastIndexOf(".ppt") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".doc";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -939,11 +939,11 @@ namespace Converter
         {
             for (int j = 0; j < strInputFiles.Count; j++)
             {
-                String str = Path.GetFileName(strInputFiles[j].ToString());
+                String str = Path.GetFileName(strInputFiles[j]);
                 if (str.LastIndexOf(".pdf") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -954,7 +954,7 @@ namespace Converter
                 else if (str.LastIndexOf(".xls") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -965,7 +965,7 @@ namespace Converter
                 else if (str.LastIndexOf(".xlsx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -976,7 +976,7 @@ namespace Converter
                 else if (str.LastIndexOf(".doc") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -987,7 +987,7 @@ namespace Converter
                 else if (str.LastIndexOf(".docx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -998,7 +998,7 @@ namespace Converter
                 else if (str.LastIndexOf(".htm") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1009,7 +1009,7 @@ namespace Converter
                 else if (str.LastIndexOf(".html") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1020,7 +1020,7 @@ namespace Converter
                 else if (str.LastIndexOf(".txt") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".ppt";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1038,11 +1038,11 @@ namespace Converter
 
             for (int j = 0; j < strInputFiles.Count; j++)
             {
-                String str = Path.GetFileName(strInputFiles[j].ToString());
+                String str = Path.GetFileName(strInputFiles[j]);
                 if (str.LastIndexOf(".pdf") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1053,7 +1053,7 @@ namespace Converter
                 else if (str.LastIndexOf(".xls") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1064,7 +1064,7 @@ namespace Converter
                 else if (str.LastIndexOf(".xlsx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1075,7 +1075,7 @@ namespace Converter
                 else if (str.LastIndexOf(".doc") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1086,7 +1086,7 @@ namespace Converter
                 else if (str.LastIndexOf(".docx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1097,7 +1097,7 @@ namespace Converter
                 else if (str.LastIndexOf(".txt") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1109,7 +1109,7 @@ namespace Converter
                 else if (str.LastIndexOf(".pptx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1121,7 +1121,7 @@ namespace Converter
                 else if (str.LastIndexOf(".ppt") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(str) + ".html";
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1138,11 +1138,11 @@ namespace Converter
         {
             for (int j = 0; j < strInputFiles.Count; j++)
             {
-                String str = Path.GetFileName(strInputFiles[j].ToString());
+                String str = Path.GetFileName(strInputFiles[j]);
                 if (str.LastIndexOf(".pdf") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1153,7 +1153,7 @@ namespace Converter
                 else if (str.LastIndexOf(".doc") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1164,7 +1164,7 @@ namespace Converter
                 else if (str.LastIndexOf(".docx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1175,7 +1175,7 @@ namespace Converter
                 else if (str.LastIndexOf(".ppt") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1186,7 +1186,7 @@ namespace Converter
                 else if (str.LastIndexOf(".pptx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1197,7 +1197,7 @@ namespace Converter
                 else if (str.LastIndexOf(".xls") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1208,7 +1208,7 @@ namespace Converter
                 else if (str.LastIndexOf(".xlsx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1219,7 +1219,7 @@ namespace Converter
                 else if (str.LastIndexOf(".ppt") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1230,7 +1230,7 @@ namespace Converter
                 else if (str.LastIndexOf(".pptx") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1241,7 +1241,7 @@ namespace Converter
                 else if (str.LastIndexOf(".htm") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1252,7 +1252,7 @@ namespace Converter
                 else if (str.LastIndexOf(".html") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1263,7 +1263,7 @@ namespace Converter
                 else if (str.LastIndexOf(".txt") != -1)
                 {
                     Convertor myConvertor3 = new Convertor();
-                    myConvertor3.sourceFile = strInputFiles[j].ToString();
+                    myConvertor3.sourceFile = strInputFiles[j];
                     myConvertor3.OutPutDir = strOutputDir;
                     myConvertor3.listView = listView1;
                     myConvertor3.myLVCount = j;
@@ -1318,7 +1318,7 @@ namespace Converter
             string str;
             if (strFiles.Count > 1)
             {
-                str = strFiles[0].ToString();
+                str = strFiles[0];
             }
             else
             {
@@ -1327,7 +1327,7 @@ namespace Converter
             bool b = false;
             for (int i = 1; i < strFiles.Count; i++)
             {
-                if (str == strFiles[i].ToString())
+                if (str == strFiles[i])
                 {
                     b = true;
                 }
@@ -2016,7 +2016,7 @@ namespace Converter
                     while (is_true)
                     {
                         Thread.Sleep(100);
-                        is_true = myAPI.IsFileInUse(strs[0].ToString());
+                        is_true = myAPI.IsFileInUse(strs[0]);
 
                     }
                     string str = File.ReadAllText(strs[0]);

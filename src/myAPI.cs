@@ -122,7 +122,7 @@ namespace Converter
             // ListView entry.
             for (int i = 0; i < strInputFiles.Count; i++)
             {
-                string strInputFilename = System.IO.Path.GetFileName(strInputFiles[i].ToString());
+                string strInputFilename = System.IO.Path.GetFileName(strInputFiles[i]);
 
                 if (strInputFilename.LastIndexOf(".doc") != -1)
                 {
@@ -130,7 +130,7 @@ namespace Converter
                     Convertor convertorToTxt = new Convertor();
                     // All properties and the setLic call must be done before Start. The task reads
                     // this Convertor once it runs, and nothing touches it afterwards.
-                    convertorToTxt.sourceFile = strInputFiles[i].ToString();
+                    convertorToTxt.sourceFile = strInputFiles[i];
                     convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     // The index into strInputFiles, not a count of started tasks. A skipped file
@@ -146,7 +146,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".docx") != -1)
                 {
                     Convertor convertorToTxt = new Convertor();
-                    convertorToTxt.sourceFile = strInputFiles[i].ToString();
+                    convertorToTxt.sourceFile = strInputFiles[i];
                     convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
@@ -158,7 +158,7 @@ namespace Converter
                 {
 
                     Convertor convertorToTxt = new Convertor();
-                    convertorToTxt.sourceFile = strInputFiles[i].ToString();
+                    convertorToTxt.sourceFile = strInputFiles[i];
                     convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
@@ -169,7 +169,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".htm") != -1)
                 {
                     Convertor convertorToTxt = new Convertor();
-                    convertorToTxt.sourceFile = strInputFiles[i].ToString();
+                    convertorToTxt.sourceFile = strInputFiles[i];
                     convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
@@ -180,7 +180,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".html") != -1)
                 {
                     Convertor convertorToTxt = new Convertor();
-                    convertorToTxt.sourceFile = strInputFiles[i].ToString();
+                    convertorToTxt.sourceFile = strInputFiles[i];
                     convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
@@ -192,7 +192,7 @@ namespace Converter
                 {
 
                     Convertor convertorToTxt = new Convertor();
-                    convertorToTxt.sourceFile = strInputFiles[i].ToString();
+                    convertorToTxt.sourceFile = strInputFiles[i];
                     convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
@@ -203,7 +203,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".xlsx") != -1)
                 {
                     Convertor convertorToTxt = new Convertor();
-                    convertorToTxt.sourceFile = strInputFiles[i].ToString();
+                    convertorToTxt.sourceFile = strInputFiles[i];
                     convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
@@ -214,7 +214,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".pptx") != -1)
                 {
                     Convertor convertorToTxt = new Convertor();
-                    convertorToTxt.sourceFile = strInputFiles[i].ToString();
+                    convertorToTxt.sourceFile = strInputFiles[i];
                     convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
                     convertorToTxt.listView = listView1;
                     convertorToTxt.myLVCount = i;
@@ -225,7 +225,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".ppt") != -1)
                 {
                     Convertor convertorToTxt = new Convertor();
-                    convertorToTxt.sourceFile = strInputFiles[i].ToString();
+                    convertorToTxt.sourceFile = strInputFiles[i];
                     // Example: "slides.ppt" gives the name "slides", so the target
                     // is strOutputDir\slides.txt.
                     convertorToTxt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".txt";
@@ -255,13 +255,13 @@ namespace Converter
         {
             for (int i = 0; i < strInputFiles.Count; i++)
             {
-                string strInputFilename = System.IO.Path.GetFileName(strInputFiles[i].ToString());
+                string strInputFilename = System.IO.Path.GetFileName(strInputFiles[i]);
 
                 if (strInputFilename.LastIndexOf(".doc") != -1)
                 {
 
                     Convertor convertorToxls = new Convertor();
-                    convertorToxls.sourceFile = strInputFiles[i].ToString();
+                    convertorToxls.sourceFile = strInputFiles[i];
                     convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
@@ -272,7 +272,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".docx") != -1)
                 {
                     Convertor convertorToxls = new Convertor();
-                    convertorToxls.sourceFile = strInputFiles[i].ToString();
+                    convertorToxls.sourceFile = strInputFiles[i];
                     convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
@@ -284,7 +284,7 @@ namespace Converter
                 {
 
                     Convertor convertorToxls = new Convertor();
-                    convertorToxls.sourceFile = strInputFiles[i].ToString();
+                    convertorToxls.sourceFile = strInputFiles[i];
                     convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
@@ -295,7 +295,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".htm") != -1)
                 {
                     Convertor convertorToxls = new Convertor();
-                    convertorToxls.sourceFile = strInputFiles[i].ToString();
+                    convertorToxls.sourceFile = strInputFiles[i];
                     convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
@@ -306,7 +306,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".html") != -1)
                 {
                     Convertor convertorToxls = new Convertor();
-                    convertorToxls.sourceFile = strInputFiles[i].ToString();
+                    convertorToxls.sourceFile = strInputFiles[i];
                     convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
@@ -317,7 +317,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".txt") != -1)
                 {
                     Convertor convertorToxls = new Convertor();
-                    convertorToxls.sourceFile = strInputFiles[i].ToString();
+                    convertorToxls.sourceFile = strInputFiles[i];
                     // Example: "data.txt" gives the name "data", so the target
                     // is strOutputDir\data.xls.
                     convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
@@ -330,7 +330,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".pptx") != -1)
                 {
                     Convertor convertorToxls = new Convertor();
-                    convertorToxls.sourceFile = strInputFiles[i].ToString();
+                    convertorToxls.sourceFile = strInputFiles[i];
                     convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
@@ -341,7 +341,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".ppt") != -1)
                 {
                     Convertor convertorToxls = new Convertor();
-                    convertorToxls.sourceFile = strInputFiles[i].ToString();
+                    convertorToxls.sourceFile = strInputFiles[i];
                     convertorToxls.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".xls";
                     convertorToxls.listView = listView1;
                     convertorToxls.myLVCount = i;
@@ -369,11 +369,11 @@ namespace Converter
         {
             for (int i = 0; i < strInputFiles.Count; i++)
             {
-                string strInputFilename = System.IO.Path.GetFileName(strInputFiles[i].ToString());
+                string strInputFilename = System.IO.Path.GetFileName(strInputFiles[i]);
                 if (strInputFilename.LastIndexOf(".doc") != -1)
                 {
                     Convertor convertorToPdf = new Convertor();
-                    convertorToPdf.sourceFile = strInputFiles[i].ToString();
+                    convertorToPdf.sourceFile = strInputFiles[i];
                     convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
@@ -384,7 +384,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".docx") != -1)
                 {
                     Convertor convertorToPdf = new Convertor();
-                    convertorToPdf.sourceFile = strInputFiles[i].ToString();
+                    convertorToPdf.sourceFile = strInputFiles[i];
                     convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
@@ -395,7 +395,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".xls") != -1)
                 {
                     Convertor convertorToPdf = new Convertor();
-                    convertorToPdf.sourceFile = strInputFiles[i].ToString();
+                    convertorToPdf.sourceFile = strInputFiles[i];
                     convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
@@ -406,7 +406,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".xlsx") != -1)
                 {
                     Convertor convertorToPdf = new Convertor();
-                    convertorToPdf.sourceFile = strInputFiles[i].ToString();
+                    convertorToPdf.sourceFile = strInputFiles[i];
                     convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
@@ -417,7 +417,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".htm") != -1)
                 {
                     Convertor convertorToPdf = new Convertor();
-                    convertorToPdf.sourceFile = strInputFiles[i].ToString();
+                    convertorToPdf.sourceFile = strInputFiles[i];
                     convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
@@ -428,7 +428,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".html") != -1)
                 {
                     Convertor convertorToPdf = new Convertor();
-                    convertorToPdf.sourceFile = strInputFiles[i].ToString();
+                    convertorToPdf.sourceFile = strInputFiles[i];
                     convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
@@ -439,7 +439,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".txt") != -1)
                 {
                     Convertor convertorToPdf = new Convertor();
-                    convertorToPdf.sourceFile = strInputFiles[i].ToString();
+                    convertorToPdf.sourceFile = strInputFiles[i];
                     // Example: "notes.txt" gives the name "notes", so the target
                     // is strOutputDir\notes.pdf.
                     convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
@@ -452,7 +452,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".pptx") != -1)
                 {
                     Convertor convertorToPdf = new Convertor();
-                    convertorToPdf.sourceFile = strInputFiles[i].ToString();
+                    convertorToPdf.sourceFile = strInputFiles[i];
                     convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
@@ -463,7 +463,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".ppt") != -1)
                 {
                     Convertor convertorToPdf = new Convertor();
-                    convertorToPdf.sourceFile = strInputFiles[i].ToString();
+                    convertorToPdf.sourceFile = strInputFiles[i];
                     convertorToPdf.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".pdf";
                     convertorToPdf.listView = listView1;
                     convertorToPdf.myLVCount = i;
@@ -488,7 +488,7 @@ namespace Converter
         {
             for (int i = 0; i < strInputFiles.Count; i++)
             {
-                string strInputFilename = System.IO.Path.GetFileName(strInputFiles[i].ToString());
+                string strInputFilename = System.IO.Path.GetFileName(strInputFiles[i]);
 
                 // This is the only test in the class that also accepts an upper-case extension.
                 // "Scan.PDF" is accepted here, while "Report.XLS" matches nothing below and is
@@ -496,7 +496,7 @@ namespace Converter
                 if (strInputFilename.LastIndexOf(".pdf") != -1 || strInputFilename.LastIndexOf(".PDF") != -1)
                 {
                     Convertor convertorToWord = new Convertor();
-                    convertorToWord.sourceFile = strInputFiles[i].ToString();
+                    convertorToWord.sourceFile = strInputFiles[i];
                     // Example: "Scan.PDF" gives the name "Scan", so the target
                     // is strOutputDir\Scan.doc. Every branch in this method writes ".doc".
                     convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
@@ -509,7 +509,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".xls") != -1)
                 {
                     Convertor convertorToWord = new Convertor();
-                    convertorToWord.sourceFile = strInputFiles[i].ToString();
+                    convertorToWord.sourceFile = strInputFiles[i];
                     convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
                     convertorToWord.myLVCount = i;
@@ -520,7 +520,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".xlsx") != -1)
                 {
                     Convertor convertorToWord = new Convertor();
-                    convertorToWord.sourceFile = strInputFiles[i].ToString();
+                    convertorToWord.sourceFile = strInputFiles[i];
                     convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
                     convertorToWord.myLVCount = i;
@@ -531,7 +531,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".htm") != -1)
                 {
                     Convertor convertorToWord = new Convertor();
-                    convertorToWord.sourceFile = strInputFiles[i].ToString();
+                    convertorToWord.sourceFile = strInputFiles[i];
                     convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
                     convertorToWord.myLVCount = i;
@@ -542,7 +542,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".html") != -1)
                 {
                     Convertor convertorToWord = new Convertor();
-                    convertorToWord.sourceFile = strInputFiles[i].ToString();
+                    convertorToWord.sourceFile = strInputFiles[i];
                     convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
                     convertorToWord.myLVCount = i;
@@ -553,7 +553,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".txt") != -1)
                 {
                     Convertor convertorToWord = new Convertor();
-                    convertorToWord.sourceFile = strInputFiles[i].ToString();
+                    convertorToWord.sourceFile = strInputFiles[i];
                     // Example: "memo.txt" becomes strOutputDir\memo.doc.
                     convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
@@ -565,7 +565,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".pptx") != -1)
                 {
                     Convertor convertorToWord = new Convertor();
-                    convertorToWord.sourceFile = strInputFiles[i].ToString();
+                    convertorToWord.sourceFile = strInputFiles[i];
                     convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
                     convertorToWord.myLVCount = i;
@@ -576,7 +576,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".ppt") != -1)
                 {
                     Convertor convertorToWord = new Convertor();
-                    convertorToWord.sourceFile = strInputFiles[i].ToString();
+                    convertorToWord.sourceFile = strInputFiles[i];
                     convertorToWord.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".doc";
                     convertorToWord.listView = listView1;
                     convertorToWord.myLVCount = i;
@@ -603,12 +603,12 @@ namespace Converter
             // file starts no task.
             for (int i = 0; i < strInputFiles.Count; i++)
             {
-                string strInputFilename = System.IO.Path.GetFileName(strInputFiles[i].ToString());
+                string strInputFilename = System.IO.Path.GetFileName(strInputFiles[i]);
 
                 if (strInputFilename.LastIndexOf(".pdf") != -1)
                 {
                     Convertor convertorToPpt = new Convertor();
-                    convertorToPpt.sourceFile = strInputFiles[i].ToString();
+                    convertorToPpt.sourceFile = strInputFiles[i];
                     convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
@@ -619,7 +619,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".xls") != -1)
                 {
                     Convertor convertorToPpt = new Convertor();
-                    convertorToPpt.sourceFile = strInputFiles[i].ToString();
+                    convertorToPpt.sourceFile = strInputFiles[i];
                     convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
@@ -630,7 +630,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".xlsx") != -1)
                 {
                     Convertor convertorToPpt = new Convertor();
-                    convertorToPpt.sourceFile = strInputFiles[i].ToString();
+                    convertorToPpt.sourceFile = strInputFiles[i];
                     convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
@@ -641,7 +641,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".doc") != -1)
                 {
                     Convertor convertorToPpt = new Convertor();
-                    convertorToPpt.sourceFile = strInputFiles[i].ToString();
+                    convertorToPpt.sourceFile = strInputFiles[i];
                     convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
@@ -652,7 +652,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".docx") != -1)
                 {
                     Convertor convertorToPpt = new Convertor();
-                    convertorToPpt.sourceFile = strInputFiles[i].ToString();
+                    convertorToPpt.sourceFile = strInputFiles[i];
                     convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
@@ -663,7 +663,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".htm") != -1)
                 {
                     Convertor convertorToPpt = new Convertor();
-                    convertorToPpt.sourceFile = strInputFiles[i].ToString();
+                    convertorToPpt.sourceFile = strInputFiles[i];
                     convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
@@ -674,7 +674,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".html") != -1)
                 {
                     Convertor convertorToPpt = new Convertor();
-                    convertorToPpt.sourceFile = strInputFiles[i].ToString();
+                    convertorToPpt.sourceFile = strInputFiles[i];
                     convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
                     convertorToPpt.listView = listView1;
                     convertorToPpt.myLVCount = i;
@@ -685,7 +685,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".txt") != -1)
                 {
                     Convertor convertorToPpt = new Convertor();
-                    convertorToPpt.sourceFile = strInputFiles[i].ToString();
+                    convertorToPpt.sourceFile = strInputFiles[i];
                     // Example: "list.txt" gives the name "list", so the target
                     // is strOutputDir\list.ppt.
                     convertorToPpt.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".ppt";
@@ -714,14 +714,14 @@ namespace Converter
             for (int i = 0; i < strInputFiles.Count; i++)
             {
 
-                string strInputFilename = System.IO.Path.GetFileName(strInputFiles[i].ToString());
+                string strInputFilename = System.IO.Path.GetFileName(strInputFiles[i]);
 
 
                 if (strInputFilename.LastIndexOf(".pdf") != -1)
                 {
 
                     Convertor convertorToHtml = new Convertor();
-                    convertorToHtml.sourceFile = strInputFiles[i].ToString();
+                    convertorToHtml.sourceFile = strInputFiles[i];
                     convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
@@ -733,7 +733,7 @@ namespace Converter
                 {
 
                     Convertor convertorToHtml = new Convertor();
-                    convertorToHtml.sourceFile = strInputFiles[i].ToString();
+                    convertorToHtml.sourceFile = strInputFiles[i];
                     convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
@@ -744,7 +744,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".xlsx") != -1)
                 {
                     Convertor convertorToHtml = new Convertor();
-                    convertorToHtml.sourceFile = strInputFiles[i].ToString();
+                    convertorToHtml.sourceFile = strInputFiles[i];
                     convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
@@ -755,7 +755,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".doc") != -1)
                 {
                     Convertor convertorToHtml = new Convertor();
-                    convertorToHtml.sourceFile = strInputFiles[i].ToString();
+                    convertorToHtml.sourceFile = strInputFiles[i];
                     convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
@@ -766,7 +766,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".docx") != -1)
                 {
                     Convertor convertorToHtml = new Convertor();
-                    convertorToHtml.sourceFile = strInputFiles[i].ToString();
+                    convertorToHtml.sourceFile = strInputFiles[i];
                     convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
@@ -777,7 +777,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".txt") != -1)
                 {
                     Convertor convertorToHtml = new Convertor();
-                    convertorToHtml.sourceFile = strInputFiles[i].ToString();
+                    convertorToHtml.sourceFile = strInputFiles[i];
                     // Example: "read.txt" becomes strOutputDir\read.html.
                     convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
@@ -789,7 +789,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".pptx") != -1)
                 {
                     Convertor convertorToHtml = new Convertor();
-                    convertorToHtml.sourceFile = strInputFiles[i].ToString();
+                    convertorToHtml.sourceFile = strInputFiles[i];
                     convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
@@ -800,7 +800,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".ppt") != -1)
                 {
                     Convertor convertorToHtml = new Convertor();
-                    convertorToHtml.sourceFile = strInputFiles[i].ToString();
+                    convertorToHtml.sourceFile = strInputFiles[i];
                     convertorToHtml.targetFile = strOutputDir + "\\" + Path.GetFileNameWithoutExtension(strInputFilename) + ".html";
                     convertorToHtml.listView = listView1;
                     convertorToHtml.myLVCount = i;
@@ -830,14 +830,14 @@ namespace Converter
             for (int i = 0; i < strInputFiles.Count; i++)
             {
 
-                string strInputFilename = System.IO.Path.GetFileName(strInputFiles[i].ToString());
+                string strInputFilename = System.IO.Path.GetFileName(strInputFiles[i]);
 
 
                 if (strInputFilename.LastIndexOf(".pdf") != -1)
                 {
                     // Source, index and output directory are per file.
                     Convertor convertorToImg = new Convertor();
-                    convertorToImg.sourceFile = strInputFiles[i].ToString();
+                    convertorToImg.sourceFile = strInputFiles[i];
                     convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
@@ -849,7 +849,7 @@ namespace Converter
                 {
 
                     Convertor convertorToImg = new Convertor();
-                    convertorToImg.sourceFile = strInputFiles[i].ToString();
+                    convertorToImg.sourceFile = strInputFiles[i];
                     convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
@@ -861,7 +861,7 @@ namespace Converter
                 {
 
                     Convertor convertorToImg = new Convertor();
-                    convertorToImg.sourceFile = strInputFiles[i].ToString();
+                    convertorToImg.sourceFile = strInputFiles[i];
                     convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
@@ -873,7 +873,7 @@ namespace Converter
                 {
 
                     Convertor convertorToImg = new Convertor();
-                    convertorToImg.sourceFile = strInputFiles[i].ToString();
+                    convertorToImg.sourceFile = strInputFiles[i];
                     convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
@@ -885,7 +885,7 @@ namespace Converter
                 {
 
                     Convertor convertorToImg = new Convertor();
-                    convertorToImg.sourceFile = strInputFiles[i].ToString();
+                    convertorToImg.sourceFile = strInputFiles[i];
                     convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
@@ -896,7 +896,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".xls") != -1)
                 {
                     Convertor convertorToImg = new Convertor();
-                    convertorToImg.sourceFile = strInputFiles[i].ToString();
+                    convertorToImg.sourceFile = strInputFiles[i];
                     convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
@@ -907,7 +907,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".xlsx") != -1)
                 {
                     Convertor convertorToImg = new Convertor();
-                    convertorToImg.sourceFile = strInputFiles[i].ToString();
+                    convertorToImg.sourceFile = strInputFiles[i];
                     convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
@@ -918,7 +918,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".ppt") != -1)
                 {
                     Convertor convertorToImg = new Convertor();
-                    convertorToImg.sourceFile = strInputFiles[i].ToString();
+                    convertorToImg.sourceFile = strInputFiles[i];
                     convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
@@ -929,7 +929,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".pptx") != -1)
                 {
                     Convertor convertorToImg = new Convertor();
-                    convertorToImg.sourceFile = strInputFiles[i].ToString();
+                    convertorToImg.sourceFile = strInputFiles[i];
                     convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
@@ -940,7 +940,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".htm") != -1)
                 {
                     Convertor convertorToImg = new Convertor();
-                    convertorToImg.sourceFile = strInputFiles[i].ToString();
+                    convertorToImg.sourceFile = strInputFiles[i];
                     convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
@@ -951,7 +951,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".html") != -1)
                 {
                     Convertor convertorToImg = new Convertor();
-                    convertorToImg.sourceFile = strInputFiles[i].ToString();
+                    convertorToImg.sourceFile = strInputFiles[i];
                     convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
@@ -962,7 +962,7 @@ namespace Converter
                 else if (strInputFilename.LastIndexOf(".txt") != -1)
                 {
                     Convertor convertorToImg = new Convertor();
-                    convertorToImg.sourceFile = strInputFiles[i].ToString();
+                    convertorToImg.sourceFile = strInputFiles[i];
                     convertorToImg.OutPutDir = strOutputDir;
                     convertorToImg.listView = listView1;
                     convertorToImg.myLVCount = i;
