@@ -330,8 +330,7 @@ namespace Converter
                         }
                         listView1.Items.Add(strs[i]);
                         int count = listView1.Items.Count - 1;
-                        string type1 = Path.GetExtension(strs[i]);
-                        listView1.Items[count].SubItems.Add(type1);
+                        listView1.Items[count].SubItems.Add(type);
                         listView1.Items[count].SubItems.Add(Convertor.getDocPageCount(strs[i]).ToString());
                         listView1.Items[count].SubItems.Add("未转化");
                     }
@@ -1748,7 +1747,7 @@ namespace Converter
                 string exs = Path.GetExtension(strInputFiles[i]);
 
                 myConvertor.listView = listView1;
-                myConvertor.myLVCount = i; ;
+                myConvertor.myLVCount = i;
                 switch (exs)
                 {
 
@@ -2291,11 +2290,9 @@ namespace Converter
                     result = myAPI.PostWebRequest(myHelper.LoginPath, sPostData);
                     if (result.IndexOf("back") > -1)
                     {
-                        JsonData jd = new JsonData();
-                        jd = JsonMapper.ToObject(result);
+                        JsonData jd = JsonMapper.ToObject(result);
                         string back = myAPI.Base64.DecodeBase64(jd["back"].ToString());
-                        JsonData jdback = new JsonData();
-                        jdback = JsonMapper.ToObject(back);
+                        JsonData jdback = JsonMapper.ToObject(back);
                         string back_result = jdback["result"].ToString();
                         if (back_result == "1")
                         {
