@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Converter.Tests
 {
-    /// <summary>J13 and J14, through Form1's allCombine and allSplit.</summary>
+    /// <summary>Combine and split, through Form1's allCombine and allSplit.</summary>
     public class CombineSplitTests
     {
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Converter.Tests
 {
-    /// <summary>J2, J6 to J12: import and the batch conversions, through the main window's own methods.</summary>
+    /// <summary>Import and the batch conversions, through the main window's own methods.</summary>
     public class ConvertTests
     {
         /// <summary>Converts the files with one of Form1's batch methods; every row ends 已完成 and every output holds its source's lines.</summary>

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Converter.Tests
 {
-    /// <summary>J15 OCR, J16 login and J17 receiving files, each through its own window.</summary>
+    /// <summary>OCR, login and receiving files, each through its own window.</summary>
     public class HostTests
     {
         static readonly string BinDir = Path.GetDirectoryName(typeof(HostTests).Assembly.Location);

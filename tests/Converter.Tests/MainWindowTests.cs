@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Converter.Tests
 {
-    /// <summary>J1, J3, J5, J18 and the checks of btnStartCvt_Click.</summary>
+    /// <summary>Start, the file list, the choice of what to do, the window, and the checks of btnStartCvt_Click.</summary>
     public class MainWindowTests
     {
         [Fact]
